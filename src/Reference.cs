@@ -1,3 +1,5 @@
+using FenvenorOrdering.Legacy.WebReference;
+
 #pragma warning disable 1591
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]

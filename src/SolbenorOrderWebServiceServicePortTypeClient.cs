@@ -1,3 +1,5 @@
+using FenvenorOrdering.Legacy.WebReference;
+
 [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 public class SolbenorOrderWebServiceServicePortTypeClient : System.ServiceModel.ClientBase<SolbenorOrderWebServiceServicePortType>, SolbenorOrderWebServiceServicePortType {

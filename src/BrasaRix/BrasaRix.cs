@@ -7,6 +7,7 @@ using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
 using System.Linq;
+using FenvenorOrdering.Legacy.WebReference;
 
 namespace BrasaRix
 {

@@ -1,3 +1,5 @@
+using BrasaRix;
+
 namespace FenvenorOrdering.Legacy.WebReference {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
