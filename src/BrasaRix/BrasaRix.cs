@@ -264,13 +264,14 @@ namespace BrasaRix
             return returnValue;
         }
         /// <summary>
-        /// An empty array returns false and leaves XmlAcknowledgement holding the result of any
-        /// earlier call. A non-empty array is serialized as an XML array of Acknowledgments.
+        /// A null or empty array (a response with no return element comes back as null) returns
+        /// false and leaves XmlAcknowledgement holding the result of any earlier call. A non-empty
+        /// array is serialized as an XML array of Acknowledgments.
         /// </summary>
         private bool ReadAcknowledgementResults(Acknowledgments[] output)
         {
             bool returnValue = true;
-            if (output.Length > 0)
+            if (output != null && output.Length > 0)
             {
                 var serializer = new XmlSerializer(typeof(Acknowledgments[]));
                 var stringWriter = new StringWriter();
@@ -338,9 +339,9 @@ namespace BrasaRix
 
                     // Submit
                     OrderResponse[] orderResponses = _client.PlaceOrders(CustomerId, Password, orders);
-                    // An empty response array is turned into an exception. With ExitCode still 0
-                    // at that point, the result is -100.
-                    if (orderResponses.Length > 0)
+                    // A null or empty response array is turned into an exception. With ExitCode
+                    // still 0 at that point, the result is -100.
+                    if (orderResponses != null && orderResponses.Length > 0)
                     {
                         foreach (OrderResponse orderresponse in orderResponses)
                         {
@@ -499,13 +500,13 @@ namespace BrasaRix
             return SE.ExitCode;
         }
         /// <summary>
-        /// Mirrors ReadAcknowledgementResults. An empty array leaves XmlASN unchanged and returns
-        /// false.
+        /// Mirrors ReadAcknowledgementResults. A null or empty array leaves XmlASN unchanged and
+        /// returns false.
         /// </summary>
         private bool ReadAsnResults(ASN[] output)
         {
             bool returnValue = true;
-            if (output.Length > 0)
+            if (output != null && output.Length > 0)
             {
                 var serializer = new XmlSerializer(typeof(ASN[]));
                 var stringWriter = new StringWriter();
