@@ -204,7 +204,11 @@ namespace SolbenorOrderWebService
         {
             long from = Timestamp(start);
             long to = Timestamp(end);
-            return records.Where(record => Timestamp(stamp(record)) >= from && Timestamp(stamp(record)) <= to).ToArray();
+            return records.Where(record =>
+            {
+                long stamped = Timestamp(stamp(record));
+                return stamped >= from && stamped <= to;
+            }).ToArray();
         }
 
         private static long Timestamp(string value)
