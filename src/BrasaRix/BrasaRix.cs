@@ -54,8 +54,8 @@ namespace BrasaRix
         }
 
         /// <summary>
-        /// Sets Error, ErrorMessage and ErrorInnerException, then rethrows, so the caller never
-        /// gets a return value on failure. A specific negative code set earlier (-3, -4, -12, -100,
+        /// Sets Error, ErrorMessage and ErrorInnerException, aborts the client's channel, then
+        /// rethrows, so the caller never gets a return value on failure. A specific negative code set earlier (-3, -4, -12, -100,
         /// -200...) is kept; -1 is written only when the code is still zero or positive.
         /// </summary>
         private void HandleException(Exception exception)
@@ -67,16 +67,18 @@ namespace BrasaRix
             {
                 SE.ExitCode = -1;
             }
+            if (_client != null)
+            {
+                _client.Abort();
+            }
             throw exception;
         }
         /// <summary>
-        /// Returns 400 when acknowledgements were found and 401 when none were. This method does
-        /// not reset ExitCode first, so the == 0 test in its catch block sees whatever an earlier
-        /// call left. For example, after a 300 from GetOrderAck, a failure here falls through to -1
-        /// rather than -400.
+        /// Returns 400 when acknowledgements were found and 401 when none were.
         /// </summary>
         public int GetOrderAckTime(string ackStartDateTime, string ackEndDateTime)
         {
+            SE.ExitCode = 0;
             if (SetupClient())
             {
                 try
@@ -92,7 +94,7 @@ namespace BrasaRix
                     }
                     HandleException(exception);
                 }
-                // Reached only on success, because HandleException always rethrows.
+                // Reached only on success, because HandleException aborts the client and rethrows.
                 _client.Close();
             }
             return SE.ExitCode;
@@ -135,6 +137,7 @@ namespace BrasaRix
         /// </summary>
         public int GetOrderAck(string purchaseOrderNumber)
         {
+            SE.ExitCode = 0;
             if (SetupClient())
             {
                 try
@@ -159,6 +162,7 @@ namespace BrasaRix
         /// </summary>
         public int GetOrderAckNew()
         {
+            SE.ExitCode = 0;
             if (SetupClient())
             {
                 try
@@ -180,11 +184,14 @@ namespace BrasaRix
         }
         /// <summary>
         /// Credentials are checked before any channel is built. A missing Password or CustomerId
-        /// throws out of CheckCredentials, so no client is created.
+        /// throws out of CheckCredentials, so no client is created. An earlier call's error is
+        /// cleared first.
         /// </summary>
         private bool SetupClient()
         {
             bool returnValue = true;
+            Error = false;
+            ErrorMessage = ErrorInnerException = null;
             if (CheckCredentials())
             {
                 try
@@ -456,6 +463,7 @@ namespace BrasaRix
         /// </summary>
         public int GetOrderAsnNew()
         {
+            SE.ExitCode = 0;
             if (SetupClient())
             {
                 try
@@ -480,6 +488,7 @@ namespace BrasaRix
         /// </summary>
         public int GetOrderAsn(string purchaseOrderNumber)
         {
+            SE.ExitCode = 0;
             if (SetupClient())
             {
                 try
@@ -526,6 +535,7 @@ namespace BrasaRix
         /// </summary>
         public int GetOrderAsnTime(string asnStartDateTime, string asnEndDateTime)
         {
+            SE.ExitCode = 0;
             if (SetupClient())
             {
                 try
