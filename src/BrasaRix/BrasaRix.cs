@@ -55,8 +55,9 @@ namespace BrasaRix
 
         /// <summary>
         /// Sets Error, ErrorMessage and ErrorInnerException, aborts the client's channel, then
-        /// rethrows, so the caller never gets a return value on failure. A specific negative code set earlier (-3, -4, -12, -100,
-        /// -200...) is kept; -1 is written only when the code is still zero or positive.
+        /// rethrows, so the caller never gets a return value on failure. A specific negative code
+        /// set earlier (-3, -4, -12, -100, -200...) is kept; -1 is written only when the code is
+        /// still zero or positive.
         /// </summary>
         private void HandleException(Exception exception)
         {
