@@ -85,13 +85,14 @@ namespace BrasaRix
                 try
                 {
                     ReturnAcknowledgments = _client.GetOrderAckTime(CustomerId, Password, ackStartDateTime, ackEndDateTime);
-                    SE.ExitCode = (ReadAcknowledgementResults(ReturnAcknowledgments)) ? 400 : 401;
+                    SE.ExitCode = ReadAcknowledgementResults(ReturnAcknowledgments)
+                        ? Constants.GetOrderAckTimeSuccess : Constants.GetOrderAckTimeNone;
                 }
                 catch (Exception exception)
                 {
                     if (SE.ExitCode == 0)
                     {
-                        SE.ExitCode = 400 * -1;
+                        SE.ExitCode = Constants.GetOrderAckTimeError;
                     }
                     HandleException(exception);
                 }
@@ -119,13 +120,13 @@ namespace BrasaRix
                         output.Append(string.Format("Code: {0}, Name: {1} \n", carrier.carrierCode, carrier.carrierName));
                     }
                     CarrierCodeResponse = output.ToString();
-                    SE.ExitCode = 800;
+                    SE.ExitCode = Constants.GetCarrierCodesSuccess;
                 }
                 catch (Exception exception)
                 {
                     if (SE.ExitCode == 0)
                     {
-                        SE.ExitCode = 800 * -1;
+                        SE.ExitCode = Constants.GetCarrierCodesError;
                     }
                     HandleException(exception);
                 }
@@ -144,13 +145,14 @@ namespace BrasaRix
                 try
                 {
                     ReturnAcknowledgments = _client.GetOrderAck(CustomerId, Password, purchaseOrderNumber);
-                    SE.ExitCode = (ReadAcknowledgementResults(ReturnAcknowledgments)) ? 300 : 301;
+                    SE.ExitCode = ReadAcknowledgementResults(ReturnAcknowledgments)
+                        ? Constants.GetOrderAckSuccess : Constants.GetOrderAckNone;
                 }
                 catch (Exception exception)
                 {
                     if (SE.ExitCode == 0)
                     {
-                        SE.ExitCode = 300 * -1;
+                        SE.ExitCode = Constants.GetOrderAckError;
                     }
                     HandleException(exception);
                 }
@@ -169,13 +171,14 @@ namespace BrasaRix
                 try
                 {
                     ReturnAcknowledgments = _client.GetOrderACKnew(CustomerId, Password);
-                    SE.ExitCode = (ReadAcknowledgementResults(ReturnAcknowledgments)) ? 200 : 201;
+                    SE.ExitCode = ReadAcknowledgementResults(ReturnAcknowledgments)
+                        ? Constants.GetOrderAckNewSuccess : Constants.GetOrderAckNewNone;
                 }
                 catch (Exception exception)
                 {
                     if (SE.ExitCode == 0)
                     {
-                        SE.ExitCode = 200 * -1;
+                        SE.ExitCode = Constants.GetOrderAckNewError;
                     }
                     HandleException(exception);
                 }
@@ -232,7 +235,7 @@ namespace BrasaRix
                 {
                     // -12 marks a failure to build or open the channel, as distinct from the
                     // per-call negative codes.
-                    SE.ExitCode = -12;
+                    SE.ExitCode = Constants.ClientNotOpen;
                     returnValue = false;
                     HandleException(exception);
                 }
@@ -251,16 +254,16 @@ namespace BrasaRix
             {
                 if (String.IsNullOrEmpty(Password))
                 {
-                    SE.ExitCode = -4;
-                    throw new Exception("Required property not set in the COM object."
-                       , new Exception("Password was not passed to the COM object."));
+                    SE.ExitCode = Constants.PasswordNotPassed;
+                    throw new Exception(Constants.RequiredPropertyNotSetMessage
+                       , new Exception(Constants.PasswordNotPassedMessage));
 
                 }
                 if (String.IsNullOrEmpty(CustomerId))
                 {
-                    SE.ExitCode = -3;
-                    throw new Exception("Required property not set in the COM object."
-                       , new Exception("Customer ID was not passed to the COM object."));
+                    SE.ExitCode = Constants.CustIdNotPassed;
+                    throw new Exception(Constants.RequiredPropertyNotSetMessage
+                       , new Exception(Constants.CustIdNotPassedMessage));
 
                 }
             }
@@ -357,18 +360,18 @@ namespace BrasaRix
                                                         orderresponse.PONumber, orderresponse.message));
                             output.AppendLine();
                             if (orderresponse.message.Contains("Order received")
-                                && SE.ExitCode != 101)
+                                && SE.ExitCode != Constants.SubmitOrderFail)
                             {
-                                SE.ExitCode = 100;
+                                SE.ExitCode = Constants.SubmitOrderSuccess;
                             }
                             else
                             {
-                                SE.ExitCode = 101;
+                                SE.ExitCode = Constants.SubmitOrderFail;
                             }
                         }
                     }
                     else
-                        throw new Exception("Order Submission Failed.");
+                        throw new Exception(Constants.SubmitOrderErrorMessage);
                     // Appends rather than replaces, so results from repeated submissions on the
                     // same object accumulate.
                     SubmitResponse += output.ToString();
@@ -377,7 +380,7 @@ namespace BrasaRix
                 {
                     if (SE.ExitCode == 0)
                     {
-                        SE.ExitCode = -100;
+                        SE.ExitCode = Constants.SubmitOrderError;
                     }
                     HandleException(exception);
                 }
@@ -470,13 +473,14 @@ namespace BrasaRix
                 try
                 {
                     ReturnAsn = _client.GetOrderAsnNew(CustomerId, Password);
-                    SE.ExitCode = (ReadAsnResults(ReturnAsn)) ? 500 : 501;
+                    SE.ExitCode = ReadAsnResults(ReturnAsn)
+                        ? Constants.GetOrderAsnNewSuccess : Constants.GetOrderAsnNewNone;
                 }
                 catch (Exception exception)
                 {
                     if (SE.ExitCode == 0)
                     {
-                        SE.ExitCode = 500 * -1;
+                        SE.ExitCode = Constants.GetOrderAsnNewError;
                     }
                     HandleException(exception);
                 }
@@ -495,13 +499,13 @@ namespace BrasaRix
                 try
                 {
                     ReturnAsn = _client.GetOrderAsn(CustomerId, Password, purchaseOrderNumber);
-                    SE.ExitCode = (ReadAsnResults(ReturnAsn)) ? 600 : 601;
+                    SE.ExitCode = ReadAsnResults(ReturnAsn) ? Constants.GetOrderAsnSuccess : Constants.GetOrderAsnNone;
                 }
                 catch (Exception exception)
                 {
                     if (SE.ExitCode == 0)
                     {
-                        SE.ExitCode = 600 * -1;
+                        SE.ExitCode = Constants.GetOrderAsnError;
                     }
                     HandleException(exception);
                 }
@@ -542,13 +546,14 @@ namespace BrasaRix
                 try
                 {
                     ReturnAsn = _client.GetOrderAsnTime(CustomerId, Password, asnStartDateTime, asnEndDateTime);
-                    SE.ExitCode = (ReadAsnResults(ReturnAsn)) ? 700 : 701;
+                    SE.ExitCode = ReadAsnResults(ReturnAsn)
+                        ? Constants.GetOrderAsnTimeSuccess : Constants.GetOrderAsnTimeNone;
                 }
                 catch (Exception exception)
                 {
                     if (SE.ExitCode == 0)
                     {
-                        SE.ExitCode = 700 * -1;
+                        SE.ExitCode = Constants.GetOrderAsnTimeError;
                     }
                     HandleException(exception);
                 }
