@@ -279,14 +279,14 @@ namespace BrasaRix
         /// false and leaves XmlAcknowledgement holding the result of any earlier call. A non-empty
         /// array is serialized as an XML array of Acknowledgments.
         /// </summary>
-        private bool ReadAcknowledgementResults(Acknowledgments[] output)
+        private bool ReadAcknowledgementResults(Acknowledgments[] acknowledgments)
         {
             bool returnValue = true;
-            if (output != null && output.Length > 0)
+            if (acknowledgments != null && acknowledgments.Length > 0)
             {
                 var serializer = new XmlSerializer(typeof(Acknowledgments[]));
                 var stringWriter = new StringWriter();
-                serializer.Serialize(stringWriter, output);
+                serializer.Serialize(stringWriter, acknowledgments);
                 XmlAcknowledgement = stringWriter.ToString();
             }
             else
@@ -299,9 +299,9 @@ namespace BrasaRix
         /// <summary>
         /// The log only grows for the life of the object; nothing here clears it.
         /// </summary>
-        private void LogResponse(string p)
+        private void LogResponse(string message)
         {
-            responseLog.Append(p);
+            responseLog.Append(message);
             responseLog.AppendLine();
         }
         /// <summary>
@@ -314,13 +314,13 @@ namespace BrasaRix
             {
                 throw new ArgumentNullException("xmlFilename");
             }
-            var myOutputFile = new FileInfo(xmlFilename);
-            if (!myOutputFile.Exists)
+            var xmlFile = new FileInfo(xmlFilename);
+            if (!xmlFile.Exists)
             {
                 throw new FileNotFoundException("The file was not found.", xmlFilename);
             }
             string xmlString = XDocument.Load(xmlFilename).ToString();
-            return (SubmitOrderByXmlString(xmlString));
+            return SubmitOrderByXmlString(xmlString);
         }
         /// <summary>
         /// Returns 100 only if every response message contains "Order received". Once any response
@@ -354,12 +354,12 @@ namespace BrasaRix
                     // still 0 at that point, the result is -100.
                     if (orderResponses != null && orderResponses.Length > 0)
                     {
-                        foreach (OrderResponse orderresponse in orderResponses)
+                        foreach (OrderResponse orderResponse in orderResponses)
                         {
                             output.Append(string.Format("P/O#: {0}, {1}",
-                                                        orderresponse.PONumber, orderresponse.message));
+                                                        orderResponse.PONumber, orderResponse.message));
                             output.AppendLine();
-                            if (orderresponse.message.Contains("Order received")
+                            if (orderResponse.message.Contains("Order received")
                                 && SE.ExitCode != Constants.SubmitOrderFail)
                             {
                                 SE.ExitCode = Constants.SubmitOrderSuccess;
@@ -428,34 +428,34 @@ namespace BrasaRix
             // Output order matches the document order of the order elements.
             var xmlServiceOrders = new Order[xmlOrders.Count];
             int index = 0;
-            foreach (XmlOrderHeader myorder in xmlOrders)
+            foreach (XmlOrderHeader xmlOrder in xmlOrders)
             {
                 xmlServiceOrders[index] = new Order();
                 xmlServiceOrders[index].orderHeader = new OrderHeader();
-                xmlServiceOrders[index].orderHeader.PONumber = myorder.PONumber;
-                xmlServiceOrders[index].orderHeader.emailAddr = myorder.EmailAddr;
-                xmlServiceOrders[index].orderHeader.shipToAcct = myorder.ShipToAcct;
-                xmlServiceOrders[index].orderHeader.shipToAddr = myorder.ShipToAddr;
-                xmlServiceOrders[index].orderHeader.shipToAttn = myorder.ShipToAttn;
-                xmlServiceOrders[index].orderHeader.shipToCity = myorder.ShipToCity;
-                xmlServiceOrders[index].orderHeader.shipToExt = myorder.ShipToExt;
-                xmlServiceOrders[index].orderHeader.shipToMthd = myorder.ShipToMthd;
-                xmlServiceOrders[index].orderHeader.shipToName = myorder.ShipToName;
-                xmlServiceOrders[index].orderHeader.shipToState = myorder.ShipToState;
-                xmlServiceOrders[index].orderHeader.sourceCode = myorder.SourceCode;
-                xmlServiceOrders[index].orderHeader.xactType = myorder.XactType;
-                xmlServiceOrders[index].orderHeader.shipToZip = myorder.ShipToZip;
+                xmlServiceOrders[index].orderHeader.PONumber = xmlOrder.PONumber;
+                xmlServiceOrders[index].orderHeader.emailAddr = xmlOrder.EmailAddr;
+                xmlServiceOrders[index].orderHeader.shipToAcct = xmlOrder.ShipToAcct;
+                xmlServiceOrders[index].orderHeader.shipToAddr = xmlOrder.ShipToAddr;
+                xmlServiceOrders[index].orderHeader.shipToAttn = xmlOrder.ShipToAttn;
+                xmlServiceOrders[index].orderHeader.shipToCity = xmlOrder.ShipToCity;
+                xmlServiceOrders[index].orderHeader.shipToExt = xmlOrder.ShipToExt;
+                xmlServiceOrders[index].orderHeader.shipToMthd = xmlOrder.ShipToMthd;
+                xmlServiceOrders[index].orderHeader.shipToName = xmlOrder.ShipToName;
+                xmlServiceOrders[index].orderHeader.shipToState = xmlOrder.ShipToState;
+                xmlServiceOrders[index].orderHeader.sourceCode = xmlOrder.SourceCode;
+                xmlServiceOrders[index].orderHeader.xactType = xmlOrder.XactType;
+                xmlServiceOrders[index].orderHeader.shipToZip = xmlOrder.ShipToZip;
 
-                var lineindex = 0;
-                xmlServiceOrders[index].orderDetails = new OrderDetail[myorder.OrderDetails.Length];
-                foreach (XmlOrderDetail myorderdetail in myorder.OrderDetails)
+                var lineIndex = 0;
+                xmlServiceOrders[index].orderDetails = new OrderDetail[xmlOrder.OrderDetails.Length];
+                foreach (XmlOrderDetail xmlOrderDetail in xmlOrder.OrderDetails)
                 {
-                    xmlServiceOrders[index].orderDetails[lineindex] = new OrderDetail();
-                    xmlServiceOrders[index].orderDetails[lineindex].UPC = myorderdetail.UPC;
-                    xmlServiceOrders[index].orderDetails[lineindex].orderQty = myorderdetail.OrderQty;
-                    xmlServiceOrders[index].orderDetails[lineindex].acsItemDesc = myorderdetail.AcsItemDesc;
-                    xmlServiceOrders[index].orderDetails[lineindex].acsItemID = myorderdetail.AcsItemID;
-                    lineindex++;
+                    xmlServiceOrders[index].orderDetails[lineIndex] = new OrderDetail();
+                    xmlServiceOrders[index].orderDetails[lineIndex].UPC = xmlOrderDetail.UPC;
+                    xmlServiceOrders[index].orderDetails[lineIndex].orderQty = xmlOrderDetail.OrderQty;
+                    xmlServiceOrders[index].orderDetails[lineIndex].acsItemDesc = xmlOrderDetail.AcsItemDesc;
+                    xmlServiceOrders[index].orderDetails[lineIndex].acsItemID = xmlOrderDetail.AcsItemID;
+                    lineIndex++;
                 }
                 index++;
             }
@@ -517,14 +517,14 @@ namespace BrasaRix
         /// Mirrors ReadAcknowledgementResults. A null or empty array leaves XmlASN unchanged and
         /// returns false.
         /// </summary>
-        private bool ReadAsnResults(ASN[] output)
+        private bool ReadAsnResults(ASN[] asns)
         {
             bool returnValue = true;
-            if (output != null && output.Length > 0)
+            if (asns != null && asns.Length > 0)
             {
                 var serializer = new XmlSerializer(typeof(ASN[]));
                 var stringWriter = new StringWriter();
-                serializer.Serialize(stringWriter, output);
+                serializer.Serialize(stringWriter, asns);
                 XmlASN = stringWriter.ToString();
             }
             else
