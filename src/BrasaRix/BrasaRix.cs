@@ -499,7 +499,8 @@ namespace BrasaRix
                 try
                 {
                     ReturnAsn = _client.GetOrderAsn(CustomerId, Password, purchaseOrderNumber);
-                    SE.ExitCode = ReadAsnResults(ReturnAsn) ? Constants.GetOrderAsnSuccess : Constants.GetOrderAsnNone;
+                    SE.ExitCode = ReadAsnResults(ReturnAsn)
+                        ? Constants.GetOrderAsnSuccess : Constants.GetOrderAsnNone;
                 }
                 catch (Exception exception)
                 {
